@@ -23,7 +23,7 @@ namespace Základy_1
             this.agree_CB = new System.Windows.Forms.CheckBox();
             this.name_LB = new System.Windows.Forms.Label();
             this.pass_LB = new System.Windows.Forms.Label();
-            this.bririvel_LINK = new System.Windows.Forms.LinkLabel();
+            this.tutorial_LINK = new System.Windows.Forms.LinkLabel();
             this.SuspendLayout();
             // 
             // userName_TB
@@ -92,23 +92,23 @@ namespace Základy_1
             this.pass_LB.TabIndex = 6;
             this.pass_LB.Text = "Password :";
             // 
-            // bririvel_LINK
+            // tutorial_LINK
             // 
-            this.bririvel_LINK.AutoSize = true;
-            this.bririvel_LINK.Location = new System.Drawing.Point(235, 276);
-            this.bririvel_LINK.Name = "bririvel_LINK";
-            this.bririvel_LINK.Size = new System.Drawing.Size(130, 13);
-            this.bririvel_LINK.TabIndex = 7;
-            this.bririvel_LINK.TabStop = true;
-            this.bririvel_LINK.Text = "Tutorial Site Web";
-            this.bririvel_LINK.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.bririvel_LINK_LinkClicked);
+            this.tutorial_LINK.AutoSize = true;
+            this.tutorial_LINK.Location = new System.Drawing.Point(235, 276);
+            this.tutorial_LINK.Name = "tutorial_LINK";
+            this.tutorial_LINK.Size = new System.Drawing.Size(130, 13);
+            this.tutorial_LINK.TabIndex = 7;
+            this.tutorial_LINK.TabStop = true;
+            this.tutorial_LINK.Text = "Tutorial Site Web";
+            this.tutorial_LINK.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.tutorial_LINK_LinkClicked);
             // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(377, 298);
-            this.Controls.Add(this.bririvel_LINK);
+            this.Controls.Add(this.tutorial_LINK);
             this.Controls.Add(this.pass_LB);
             this.Controls.Add(this.name_LB);
             this.Controls.Add(this.agree_CB);
@@ -131,6 +131,6 @@ namespace Základy_1
         private System.Windows.Forms.CheckBox agree_CB;
         private System.Windows.Forms.Label name_LB;
         private System.Windows.Forms.Label pass_LB;
-        private System.Windows.Forms.LinkLabel bririvel_LINK;
+        private System.Windows.Forms.LinkLabel tutorial_LINK;
     }
 }

@@ -14,10 +14,10 @@ namespace Základy_1
 
             webLINK.LinkData = "http://tutorial-site.example/";
 
-            bririvel_LINK.Links.Add(webLINK);
+            tutorial_LINK.Links.Add(webLINK);
         }
 
-        private void bririvel_LINK_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void tutorial_LINK_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Process.Start((string)e.Link.LinkData);
         }

@@ -50,7 +50,7 @@ namespace Základy_1.Tests
         {
             using (var form = new Form1())
             {
-                var link = (LinkLabel)form.Controls["bririvel_LINK"];
+                var link = (LinkLabel)form.Controls["tutorial_LINK"];
                 Assert.Contains(link.Links.Cast<LinkLabel.Link>(), l => (string)l.LinkData == "http://tutorial-site.example/");
             }
         }
